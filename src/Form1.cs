@@ -256,6 +256,8 @@ namespace SStimProg
             if (x.Equals(10)) // "ModelTrained!" and "ModelTrainedAndSaved!"
             {
                 tlStpStatusLbl.Text = "Status: Model successfully trained!";
+                // The AUC is read once more before its timer stops, as the engine writes it last.
+                TmrTrainedModelRes_Tick(tmrTrainedModelRes, EventArgs.Empty);
                 tmrTrainedModelRes.Enabled = false;
             }
             if (x.Equals(11)) // "ModelLoadedAndPrepared!"
