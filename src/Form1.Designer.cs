@@ -392,6 +392,7 @@ namespace SStimProg
             this.button2.Text = "RegisterCallback";
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Visible = false;
+            this.button2.Click += new System.EventHandler(this.button2_Click);
             // 
             // button1
             // 
@@ -403,6 +404,7 @@ namespace SStimProg
             this.button1.Text = "Setup";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Visible = false;
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // menuStrip1
             // 
@@ -430,12 +432,14 @@ namespace SStimProg
             this.openToolStripMenuItem.Name = "openToolStripMenuItem";
             this.openToolStripMenuItem.Size = new System.Drawing.Size(103, 22);
             this.openToolStripMenuItem.Text = "Open";
+            this.openToolStripMenuItem.Click += new System.EventHandler(this.OpenToolStripMenuItem_Click);
             // 
             // saveToolStripMenuItem
             // 
             this.saveToolStripMenuItem.Name = "saveToolStripMenuItem";
             this.saveToolStripMenuItem.Size = new System.Drawing.Size(103, 22);
             this.saveToolStripMenuItem.Text = "Save";
+            this.saveToolStripMenuItem.Click += new System.EventHandler(this.SaveToolStripMenuItem_Click);
             // 
             // pictureBox1
             // 
@@ -491,6 +495,7 @@ namespace SStimProg
             0,
             0,
             0});
+            this.nUpDnIntervalEvtToEvtInSec.ValueChanged += new System.EventHandler(this.NUpDnIntervalEvtToEvtInSec_ValueChanged);
             // 
             // nUpDnThrshldForEEGInVolts
             // 
@@ -515,6 +520,7 @@ namespace SStimProg
             0,
             0,
             262144});
+            this.nUpDnThrshldForEEGInVolts.ValueChanged += new System.EventHandler(this.NUpDnThrshldForEEGInVolts_ValueChanged);
             // 
             // nUpDnBaselineEndOffset
             // 
@@ -533,6 +539,7 @@ namespace SStimProg
             0,
             0,
             0});
+            this.nUpDnBaselineEndOffset.ValueChanged += new System.EventHandler(this.NUpDnBaselineEndOffset_ValueChanged);
             // 
             // nUpDnBaselineBgnOffset
             // 
@@ -546,6 +553,7 @@ namespace SStimProg
             this.nUpDnBaselineBgnOffset.Name = "nUpDnBaselineBgnOffset";
             this.nUpDnBaselineBgnOffset.Size = new System.Drawing.Size(80, 22);
             this.nUpDnBaselineBgnOffset.TabIndex = 31;
+            this.nUpDnBaselineBgnOffset.ValueChanged += new System.EventHandler(this.NUpDnBaselineBgnOffset_ValueChanged);
             // 
             // nUpDnWndShft
             // 
@@ -569,6 +577,7 @@ namespace SStimProg
             0,
             0,
             -2147483648});
+            this.nUpDnWndShft.ValueChanged += new System.EventHandler(this.NUpDnWndShft_ValueChanged);
             // 
             // label7
             // 
@@ -663,6 +672,7 @@ namespace SStimProg
             0,
             0,
             65536});
+            this.nUpDnThrshldForEMGInVolts.ValueChanged += new System.EventHandler(this.NUpDnThrshldForEMGInVolts_ValueChanged);
             // 
             // nUpDnWndSize
             // 
@@ -681,6 +691,7 @@ namespace SStimProg
             0,
             0,
             0});
+            this.nUpDnWndSize.ValueChanged += new System.EventHandler(this.NUpDnWndSize_ValueChanged);
             // 
             // tabPage2
             // 

@@ -109,6 +109,7 @@ namespace SStimProg
         public Form1()
         {
             InitializeComponent();
+            ConfigFile = Path.Combine(ConfigPath, "config.json");
 
             // Logs are looked for in a logs folder beside the startup directory's parent, for
             // example a startup path of C:\App\bin gives C:\App\logs\targetepochs.txt.
@@ -417,9 +418,7 @@ namespace SStimProg
                 ConfigValues.window_size = (int)(sender as NumericUpDown).Value;
 
                 ConfigJsonString = JsonSerializer.Serialize(ConfigValues);
-                // ConfigPath holds the startup directory, not a file name, and is the target
-                // passed to WriteAllText.
-                File.WriteAllText(ConfigPath, ConfigJsonString);
+                File.WriteAllText(ConfigFile, ConfigJsonString);
                 SettingsChanged = true;
             }
         }
@@ -430,7 +429,7 @@ namespace SStimProg
             {
                 ConfigValues.window_shift = (int)(sender as NumericUpDown).Value;
                 ConfigJsonString = JsonSerializer.Serialize(ConfigValues);
-                File.WriteAllText(ConfigPath, ConfigJsonString);
+                File.WriteAllText(ConfigFile, ConfigJsonString);
                 SettingsChanged = true;
             }
         }
@@ -441,7 +440,7 @@ namespace SStimProg
             {
                 ConfigValues.baseline_begin_offset = (int)(sender as NumericUpDown).Value;
                 ConfigJsonString = JsonSerializer.Serialize(ConfigValues);
-                File.WriteAllText(ConfigPath, ConfigJsonString);
+                File.WriteAllText(ConfigFile, ConfigJsonString);
                 SettingsChanged = true;
             }
         }
@@ -452,7 +451,7 @@ namespace SStimProg
             {
                 ConfigValues.baseline_end_offset = (int)(sender as NumericUpDown).Value;
                 ConfigJsonString = JsonSerializer.Serialize(ConfigValues);
-                File.WriteAllText(ConfigPath, ConfigJsonString);
+                File.WriteAllText(ConfigFile, ConfigJsonString);
                 SettingsChanged = true;
             }
         }
@@ -465,7 +464,7 @@ namespace SStimProg
                 // decimal to float.
                 ConfigValues.thresholdForEEGInVolts = (float)(float)(sender as NumericUpDown).Value;
                 ConfigJsonString = JsonSerializer.Serialize(ConfigValues);
-                File.WriteAllText(ConfigPath, ConfigJsonString);
+                File.WriteAllText(ConfigFile, ConfigJsonString);
                 SettingsChanged = true;
             }
         }
@@ -476,7 +475,7 @@ namespace SStimProg
             {
                 ConfigValues.thresholdForEMGInVolts = (float)(float)(sender as NumericUpDown).Value;
                 ConfigJsonString = JsonSerializer.Serialize(ConfigValues);
-                File.WriteAllText(ConfigPath, ConfigJsonString);
+                File.WriteAllText(ConfigFile, ConfigJsonString);
                 SettingsChanged = true;
             }
         }
@@ -485,10 +484,10 @@ namespace SStimProg
         {
             if (GVars.CtrlLock == false)
             {
-                // Unlike the other setting handlers, this one does not set SettingsChanged.
                 ConfigValues.intervalEvtToEvtInSec = (int)(sender as NumericUpDown).Value;
                 ConfigJsonString = JsonSerializer.Serialize(ConfigValues);
-                File.WriteAllText(ConfigPath, ConfigJsonString);
+                File.WriteAllText(ConfigFile, ConfigJsonString);
+                SettingsChanged = true;
             }
         }
 
