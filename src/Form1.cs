@@ -170,8 +170,7 @@ namespace SStimProg
             else
                 ClassificatorAlarmClr = Color.LightGray;
 
-            // Invoke marshals the color change to the UI thread, because this runs from the native
-            // callback as well as from timer ticks.
+            // Invoke runs the color change on the UI thread, whichever thread calls.
             this.Invoke((MethodInvoker)(() => button4.BackColor = ClassificatorAlarmClr));
         }
 
@@ -188,6 +187,14 @@ namespace SStimProg
         // </summary>
         private void CallbackProcedure(double x, double y, long timestamp)
         {
+            // The library calls back from its own thread; the controls and timers below are used
+            // on the UI thread, in the order the calls came.
+            if (InvokeRequired)
+            {
+                BeginInvoke((MethodInvoker)(() => CallbackProcedure(x, y, timestamp)));
+                return;
+            }
+
             // The bar and alarm react only after status 6 has set ClassifierApplying; nothing
             // shown sets it back to false.
             if (ClassifierApplying == true)
@@ -208,8 +215,6 @@ namespace SStimProg
 
             if (x.Equals(1)) // "NeedEpochingForTraining"
             {
-                // Unlike the button color, status labels here are set directly from the callback
-                // thread.
                 tlStpStatusLbl.Text = "Status: NeedEpochingForTraining";
                 // FileShare.ReadWrite lets the native side keep writing the log while this form
                 // holds it open.

@@ -2,14 +2,16 @@
  * Plain stand-in for eyegamesDll.dll, the native engine that talks to the Resonance EEG platform.
  * It is not the engine: it records no EEG and trains no classifier. It exports what Form1 looks
  * up (setUp, tearDown, registerCallback, sendEvent, cdecl) and answers each event through the
- * registered callback, synchronously, with the status codes that Form1.CallbackProcedure knows,
- * from the state it keeps. The figures that Form1 reads it writes to the logs folder beside its
- * own folder, one figure a line, before the call back that makes Form1 open the file.
+ * registered callback, from a thread of its own as the engine does, one event at a time, with the
+ * status codes that Form1.CallbackProcedure knows, from the state it keeps. The figures that Form1
+ * reads it writes to the logs folder beside its own folder, one figure a line, before the call
+ * back that makes Form1 open the file.
  * Built with gcc as eyegamesDll.dll in the folder of the built exe.
  */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <limits.h>
+#include <pthread.h>
 #include <stdarg.h>
 #include <stdio.h>
 #include <stdlib.h>
@@ -29,6 +31,18 @@ typedef struct
     int trained;
     int loaded;
 } Engine;
+
+typedef struct
+{
+    Engine *engine;
+    int event;
+    unsigned turn;
+} Job;
+
+/* Events are answered one at a time, in the order they were sent. */
+static pthread_mutex_t busy = PTHREAD_MUTEX_INITIALIZER;
+static pthread_cond_t done = PTHREAD_COND_INITIALIZER;
+static unsigned sent, answered;
 
 static void answer(Engine *engine, double x)
 {
@@ -74,11 +88,16 @@ void registerCallback(void *engine, CallbackProc callback)
     ((Engine *)engine)->callback = callback;
 }
 
-void sendEvent(void *handle, const char *msg)
+static void *work(void *argument)
 {
-    Engine *engine = handle;
+    Job job = *(Job *)argument;
+    Engine *engine = job.engine;
     int testingEpochs;
-    switch (atoi(msg))
+    free(argument);
+    pthread_mutex_lock(&busy);
+    while (job.turn != answered)
+        pthread_cond_wait(&done, &busy);
+    switch (job.event)
     {
     case 1: /* NeedEpochingForTraining: one block of one target and four untarget epochs */
         if (++engine->blocks % 3 == 0)
@@ -130,4 +149,19 @@ void sendEvent(void *handle, const char *msg)
         answer(engine, 9);
         break;
     }
+    answered++;
+    pthread_cond_broadcast(&done);
+    pthread_mutex_unlock(&busy);
+    return NULL;
+}
+
+void sendEvent(void *engine, const char *msg)
+{
+    pthread_t thread;
+    Job *job = malloc(sizeof(Job));
+    job->engine = engine;
+    job->event = atoi(msg);
+    job->turn = sent++;
+    pthread_create(&thread, NULL, work, job);
+    pthread_detach(thread);
 }

@@ -14,7 +14,7 @@ namespace SStimProg.Tests
             Ui.Press(form, "btnPrepareForClassifierApply");
             Assert.Equal("Error: Model not prepared!", Ui.Status(form));
 
-            Ui.Click(form, "saveToolStripMenuItem");
+            Ui.Press(form, "saveToolStripMenuItem");
 
             Assert.Equal("Status: Connected", Ui.Status(form));
             form.Close();

@@ -98,6 +98,7 @@ namespace SStimProg.Tests
             Train(form);
             Ui.Press(form, "btnPrepareForClassifierApply");
             Ui.Click(form, "btnClassifierApply");
+            Ui.Pump(50);
             Assert.Equal("ClassifierApplying...", Ui.Status(form));
             Assert.Equal(12, bar.Value);
             Assert.Equal(Color.Green, alarm.BackColor);

@@ -25,7 +25,7 @@ namespace SStimProg.Tests
         public static Form1 Connected()
         {
             Form1 form = Start();
-            Click(form, "btnConnectWithResonance");
+            Press(form, "btnConnectWithResonance");
             return form;
         }
 
