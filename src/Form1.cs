@@ -217,7 +217,9 @@ namespace SStimProg
             {
                 tlStpStatusLbl.Text = "Status: NeedEpochingForTraining";
                 // FileShare.ReadWrite lets the native side keep writing the log while this form
-                // holds it open.
+                // holds it open. The readers of an earlier call are closed first.
+                ReaderlogfileUnTargetEpochs?.Dispose();
+                ReaderlogfileTargetEpochs?.Dispose();
                 System.IO.FileStream fs = new System.IO.FileStream(LogfileUnTargetEpochs, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
                 ReaderlogfileUnTargetEpochs = new System.IO.StreamReader(fs);
 
@@ -237,6 +239,8 @@ namespace SStimProg
                 // readers stay open.
                 tmrReadLog.Enabled = false;
 
+                ReaderlogfilePreparedEpochs?.Dispose();
+                ReaderlogfileModelParams?.Dispose();
                 System.IO.FileStream fs = new System.IO.FileStream(LogFilePreparedEpochs, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
                 ReaderlogfilePreparedEpochs = new System.IO.StreamReader(fs);
 
@@ -253,6 +257,7 @@ namespace SStimProg
                 // Stops the preparation-log timer, which reads readers opened for status 2.
                 tmrReadLog2.Enabled = false;
 
+                ReaderlogfileTrainedModelAUC?.Dispose();
                 System.IO.FileStream fs = new System.IO.FileStream(LogfileTrainedModelAUC, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite);
                 ReaderlogfileTrainedModelAUC = new System.IO.StreamReader(fs);
 
@@ -319,6 +324,8 @@ namespace SStimProg
         {
             if (NativeMethods.pDll != IntPtr.Zero)
             {
+                if (LibHandle != 0)
+                    xTearDown(LibHandle);
                 LibHandle = xSetUp();
                 if (LibHandle != 0)
                     Text = "SetUp";
