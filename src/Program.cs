@@ -13,11 +13,9 @@ namespace SStimProg
         [STAThread]
         static void Main()
         {
-            AppDomain currentAppDomain = default(AppDomain);
-            currentAppDomain = AppDomain.CurrentDomain;
             // Subscribed before Application.Run, so errors raised while Form1 is built are also
             // logged.
-            currentAppDomain.UnhandledException += GlobalUnhandledExceptionHandler;
+            AppDomain.CurrentDomain.UnhandledException += GlobalUnhandledExceptionHandler;
             // UI-thread exceptions come here instead of UnhandledException.
             Application.ThreadException += GlobalThreadExceptionHandler;
 
@@ -35,8 +33,7 @@ namespace SStimProg
         /// </summary>
         private static void GlobalUnhandledExceptionHandler(object sender, UnhandledExceptionEventArgs e)
         {
-            Exception ex = default(Exception);
-            ex = (Exception) e.ExceptionObject;
+            Exception ex = (Exception)e.ExceptionObject;
             // Output goes to the logger named "LOGGER" in the configuration file.
             log4net.ILog logger = log4net.LogManager.GetLogger("LOGGER");
             logger.Error(ex.Message + "\n" + ex.StackTrace);
@@ -44,8 +41,7 @@ namespace SStimProg
 
         private static void GlobalThreadExceptionHandler(object sender, ThreadExceptionEventArgs e)
         {
-            Exception ex = default(Exception);
-            ex = e.Exception;
+            Exception ex = e.Exception;
             log4net.ILog logger = log4net.LogManager.GetLogger("LOGGER");
             logger.Error(ex.Message + "\n" + ex.StackTrace);
         }
