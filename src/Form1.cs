@@ -36,7 +36,7 @@ namespace SStimProg
         public Config ConfigValues = new Config();
         public string ConfigJsonString;
 
-        public string ConfigPath = Application.StartupPath.ToString();
+        public string ConfigPath = Application.StartupPath;
 
         public string ConfigFile;
 
@@ -120,7 +120,7 @@ namespace SStimProg
             LogfileTrainedModelAUC = Path.GetFullPath(Path.Combine(ConfigPath, "..\\")) + "logs\\ModelTrainedRes.txt";
 
             //Импортируем библиотеку eyegamesDll.dll, используем функции и делегаты для работы с ней
-            string DLLpath = Application.StartupPath.ToString() + "\\eyegamesDll.dll";
+            string DLLpath = Application.StartupPath + "\\eyegamesDll.dll";
             // If loading fails every delegate stays null, and handlers guard on pDll before
             // calling them.
             NativeMethods.pDll = NativeMethods.LoadLibrary(DLLpath);
@@ -474,7 +474,7 @@ namespace SStimProg
             {
                 // The threshold controls have four decimal places; the value is narrowed from
                 // decimal to float.
-                ConfigValues.thresholdForEEGInVolts = (float)(float)(sender as NumericUpDown).Value;
+                ConfigValues.thresholdForEEGInVolts = (float)(sender as NumericUpDown).Value;
                 ConfigJsonString = JsonSerializer.Serialize(ConfigValues);
                 File.WriteAllText(ConfigFile, ConfigJsonString);
                 SettingsChanged = true;
@@ -485,7 +485,7 @@ namespace SStimProg
         {
             if (GVars.CtrlLock == false)
             {
-                ConfigValues.thresholdForEMGInVolts = (float)(float)(sender as NumericUpDown).Value;
+                ConfigValues.thresholdForEMGInVolts = (float)(sender as NumericUpDown).Value;
                 ConfigJsonString = JsonSerializer.Serialize(ConfigValues);
                 File.WriteAllText(ConfigFile, ConfigJsonString);
                 SettingsChanged = true;
