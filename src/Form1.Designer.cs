@@ -54,7 +54,7 @@ namespace SStimProg
             this.label12 = new System.Windows.Forms.Label();
             this.txtBxTrainedModelAUC = new System.Windows.Forms.TextBox();
             this.tmrTrainedModelRes = new System.Windows.Forms.Timer(this.components);
-            this.tmrClassificatorArarm = new System.Windows.Forms.Timer(this.components);
+            this.tmrClassificatorAlarm = new System.Windows.Forms.Timer(this.components);
             this.pgrBar1 = new System.Windows.Forms.ProgressBar();
             this.tbCtrlMain = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
@@ -330,9 +330,9 @@ namespace SStimProg
             this.tmrTrainedModelRes.Interval = 500;
             this.tmrTrainedModelRes.Tick += new System.EventHandler(this.TmrTrainedModelRes_Tick);
             // 
-            // tmrClassificatorArarm
+            // tmrClassificatorAlarm
             // 
-            this.tmrClassificatorArarm.Tick += new System.EventHandler(this.TmrClassificatorArarm_Tick);
+            this.tmrClassificatorAlarm.Tick += new System.EventHandler(this.TmrClassificatorAlarm_Tick);
             // 
             // pgrBar1
             // 
@@ -783,7 +783,7 @@ namespace SStimProg
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.TextBox txtBxTrainedModelAUC;
         private System.Windows.Forms.Timer tmrTrainedModelRes;
-        private System.Windows.Forms.Timer tmrClassificatorArarm;
+        private System.Windows.Forms.Timer tmrClassificatorAlarm;
         private System.Windows.Forms.ProgressBar pgrBar1;
         private System.Windows.Forms.TabControl tbCtrlMain;
         private System.Windows.Forms.TabPage tabPage1;

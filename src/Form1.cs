@@ -209,7 +209,7 @@ namespace SStimProg
                 if (x.Equals(12)) // Classificator ALARM!
                 {
                     ClassificatorAlarmState(true);
-                    tmrClassificatorArarm.Enabled = true;
+                    tmrClassificatorAlarm.Enabled = true;
                 }
             }
 
@@ -412,7 +412,7 @@ namespace SStimProg
             for (int i = 0; i < 10; i++)
             {
                 ClassificatorAlarmState(true);
-                tmrClassificatorArarm.Enabled = true;
+                tmrClassificatorAlarm.Enabled = true;
             }
         }
 
@@ -591,12 +591,12 @@ namespace SStimProg
             ReaderlogfileTrainedModelAUC.BaseStream.Position = 0;
         }
 
-        private void TmrClassificatorArarm_Tick(object sender, EventArgs e)
+        private void TmrClassificatorAlarm_Tick(object sender, EventArgs e)
         {
             // One tick of the alarm timer turns the indicator back to gray and stops the timer, so
             // each alarm shows for one interval.
             ClassificatorAlarmState(false);
-            tmrClassificatorArarm.Enabled = false;
+            tmrClassificatorAlarm.Enabled = false;
         }
 
         private void TabPage1_Paint(object sender, PaintEventArgs e)
