@@ -41,7 +41,7 @@ namespace SStimProg
             this.toolStripStatusLabel3 = new System.Windows.Forms.ToolStripStatusLabel();
             this.tmrReadLog = new System.Windows.Forms.Timer(this.components);
             this.txtBxUnTargetEpochCnt = new System.Windows.Forms.TextBox();
-            this.LblTargetEpochCnt = new System.Windows.Forms.Label();
+            this.LblUnTargetEpochCnt = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
             this.txtBxTargetEpochCnt = new System.Windows.Forms.TextBox();
             this.tmrReadLog2 = new System.Windows.Forms.Timer(this.components);
@@ -215,15 +215,15 @@ namespace SStimProg
             this.txtBxUnTargetEpochCnt.Size = new System.Drawing.Size(72, 22);
             this.txtBxUnTargetEpochCnt.TabIndex = 27;
             // 
-            // LblTargetEpochCnt
+            // LblUnTargetEpochCnt
             // 
-            this.LblTargetEpochCnt.AutoSize = true;
-            this.LblTargetEpochCnt.Location = new System.Drawing.Point(15, 355);
-            this.LblTargetEpochCnt.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.LblTargetEpochCnt.Name = "LblTargetEpochCnt";
-            this.LblTargetEpochCnt.Size = new System.Drawing.Size(126, 16);
-            this.LblTargetEpochCnt.TabIndex = 28;
-            this.LblTargetEpochCnt.Text = "UnTargetEpochCnt:";
+            this.LblUnTargetEpochCnt.AutoSize = true;
+            this.LblUnTargetEpochCnt.Location = new System.Drawing.Point(15, 355);
+            this.LblUnTargetEpochCnt.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.LblUnTargetEpochCnt.Name = "LblUnTargetEpochCnt";
+            this.LblUnTargetEpochCnt.Size = new System.Drawing.Size(126, 16);
+            this.LblUnTargetEpochCnt.TabIndex = 28;
+            this.LblUnTargetEpochCnt.Text = "UnTargetEpochCnt:";
             // 
             // label8
             // 
@@ -720,7 +720,7 @@ namespace SStimProg
             this.Controls.Add(this.txtBxTrainingEpochCnt);
             this.Controls.Add(this.label8);
             this.Controls.Add(this.txtBxTargetEpochCnt);
-            this.Controls.Add(this.LblTargetEpochCnt);
+            this.Controls.Add(this.LblUnTargetEpochCnt);
             this.Controls.Add(this.txtBxUnTargetEpochCnt);
             this.Controls.Add(this.statusStrip1);
             this.Controls.Add(this.btnConnectWithResonance);
@@ -770,7 +770,7 @@ namespace SStimProg
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel3;
         private System.Windows.Forms.Timer tmrReadLog;
         private System.Windows.Forms.TextBox txtBxUnTargetEpochCnt;
-        private System.Windows.Forms.Label LblTargetEpochCnt;
+        private System.Windows.Forms.Label LblUnTargetEpochCnt;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.TextBox txtBxTargetEpochCnt;
         private System.Windows.Forms.Timer tmrReadLog2;
